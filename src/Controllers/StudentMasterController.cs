@@ -1,0 +1,35 @@
+using System.IO;
+using System.Web;
+using System.Web.Mvc;
+
+namespace SMS.Controllers
+{
+    public class StudentMasterController : Controller
+    {
+        public ActionResult IDHeaderFile()
+        {
+            return View();
+        }
+
+        [HttpPost]
+        public ActionResult IDHeaderFile(HttpPostedFileBase file, string Address)
+        {
+            string filename = "";
+            if (file != null)
+            {
+                filename = Path.GetFileName(file.FileName);
+                string folder = Server.MapPath("~/Images/UploadImages/student_photo/");
+                Directory.CreateDirectory(folder);
+                file.SaveAs(Path.Combine(folder, filename));
+            }
+            Session["IDHeaderFile"] = filename;
+            Session["Address"] = Address;
+            return Content(filename + "__" + Address, "text/plain");
+        }
+
+        public ActionResult SelectIdCardTemplate()
+        {
+            return View();
+        }
+    }
+}
