@@ -1,5 +1,4 @@
 namespace ASP {
-    using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
 
