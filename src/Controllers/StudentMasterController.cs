@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Web;
 using System.Web.Mvc;
@@ -17,7 +18,10 @@ namespace SMS.Controllers
             string filename = "";
             if (file != null)
             {
-                filename = Path.GetFileName(file.FileName);
+                string extension = Path.GetExtension(file.FileName).ToLowerInvariant();
+                if (extension != ".jpg" && extension != ".jpeg" && extension != ".png")
+                    return new HttpStatusCodeResult(400);
+                filename = Guid.NewGuid().ToString("N") + extension;
                 string folder = Server.MapPath("~/Images/UploadImages/student_photo/");
                 Directory.CreateDirectory(folder);
                 file.SaveAs(Path.Combine(folder, filename));
