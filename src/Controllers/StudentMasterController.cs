@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using System.Web;
 using System.Web.Mvc;
 
@@ -20,7 +21,7 @@ namespace SMS.Controllers
             {
                 string extension = Path.GetExtension(file.FileName).ToLowerInvariant();
                 if (extension != ".jpg" && extension != ".jpeg" && extension != ".png")
-                    return new HttpStatusCodeResult(400);
+                    return new HttpStatusCodeResult(HttpStatusCode.BadRequest);
                 filename = Guid.NewGuid().ToString("N") + extension;
                 string folder = Server.MapPath("~/Images/UploadImages/student_photo/");
                 Directory.CreateDirectory(folder);
